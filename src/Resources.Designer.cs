@@ -17,8 +17,7 @@ namespace Intuit.Ipp.PlatformServices.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("Intuit.Ipp.PlatformServices.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("Intuit.Ipp.PlatformServices.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
